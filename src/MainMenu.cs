@@ -6,7 +6,6 @@ using System.Diagnostics;
 using Microsoft.VisualBasic.FileIO;
 using System.IO;
 using System.Drawing;
-using IxleLix_DLL;
 using System.Data;
 
 namespace IxleLix
