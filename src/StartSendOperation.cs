@@ -582,7 +582,7 @@ namespace IxleLix
                         }
 
                         sClient.SendCompleted += new SendCompletedEventHandler(SmtpClient_OnCompleted);
-                        sClient.SendAsync(mMail, "Almond");
+                        sClient.SendAsync(mMail, b_InitialSend ? "Owner" : "Almond");
                     }
                     #endregion
                     #region Image body
@@ -655,7 +655,7 @@ namespace IxleLix
                         }
 
                         sClient.SendCompleted += new SendCompletedEventHandler(SmtpClient_OnCompleted);
-                        sClient.SendAsync(mMail, "Almond");
+                        sClient.SendAsync(mMail, b_InitialSend ? "Owner" : "Almond");
                     }
                     #endregion
                     #region HTML body
@@ -718,7 +718,7 @@ namespace IxleLix
                         }
 
                         sClient.SendCompleted += new SendCompletedEventHandler(SmtpClient_OnCompleted);
-                        sClient.SendAsync(mMail, "Almond");
+                        sClient.SendAsync(mMail, b_InitialSend ? "Owner" : "Almond");
                     }
                     #endregion
                 }

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxleLix.Tests
+{
+    public class SetupAccountsTests : Ui
+    {
+        private static void Choose(ComboBox o_Box, string s_Item)
+        {
+            Raise(o_Box, "OnDropDown", System.EventArgs.Empty);
+            o_Box.SelectedIndex = o_Box.Items.IndexOf(s_Item);
+        }
+
+        [Fact]
+        public void Menu_OpensSetupAccounts_SaveChangeAndDeleteAnAccount()
+        {
+            MainMenu o_Menu = Shown(new MainMenu());
+            TreeView o_Tree = Get<TreeView>(o_Menu, "TV_IxleLix");
+
+            Inside<SetupAccounts>(f =>
+            {
+                Get<TextBox>(f, "Txt_EmailAddress").Text = "me@example.com";
+                Get<TextBox>(f, "Txt_Password").Text = "secret";
+                Get<TextBox>(f, "Txt_SMTPServerName").Text = "127.0.0.1";
+                Get<TextBox>(f, "Txt_Port").Text = "2525";
+                Click(f, "Btn_Save");
+                Assert.Equal(new[] { "me@example.com", "secret", "127.0.0.1", "2525" }, Column("Select [Email Address] || ',' || [Password] || ',' || [SMTP Server Name] || ',' || [Port] from tblSetupAccounts")[0].Split(','));
+                Assert.Equal("", Get<TextBox>(f, "Txt_EmailAddress").Text);
+
+                Choose(Get<ComboBox>(f, "CBox_AccountAddress"), "me@example.com");
+                Assert.Equal("secret", Get<TextBox>(f, "Txt_Password").Text);
+                Get<TextBox>(f, "Txt_Port").Text = "25";
+                Click(f, "Btn_Save");
+                Assert.Equal(new[] { "25" }, Column("Select [Port] from tblSetupAccounts"));
+
+                Choose(Get<ComboBox>(f, "CBox_AccountAddress"), "me@example.com");
+                Click(f, "Btn_Delete");
+                Assert.Empty(Column("Select [Port] from tblSetupAccounts"));
+                Assert.Equal("", Get<TextBox>(f, "Txt_Port").Text);
+            });
+            Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Tree.Nodes[0].Nodes[0], MouseButtons.Left, 1, 0, 0));
+            ThrowScriptError();
+            Assert.Equal(new[] { "Are you sure you want to save?", "Are you sure you want to save?", "Are you sure you want to delete?" }, Messages);
+        }
+    }
+}
