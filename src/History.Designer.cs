@@ -29,6 +29,7 @@ namespace IxleLix
             // 
             // DGV_History
             // 
+            this.DGV_History.AllowUserToAddRows = false;
             this.DGV_History.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.DGV_History.BackgroundColor = System.Drawing.Color.Gray;
             this.DGV_History.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;

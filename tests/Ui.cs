@@ -80,7 +80,12 @@ namespace IxleLix.Tests
         /// <summary>Runs the script inside the next modal T that opens, then closes it.</summary>
         protected void Inside<T>(Action<T> a_Script) where T : Form
         {
-            o_Scripts[typeof(T)] = f => a_Script((T)f);
+            Inside(typeof(T), f => a_Script((T)f));
+        }
+
+        protected void Inside(Type o_Type, Action<Form> a_Script)
+        {
+            o_Scripts[o_Type] = a_Script;
         }
 
         protected void ThrowScriptError()
