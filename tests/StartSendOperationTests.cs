@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -90,6 +91,20 @@ namespace IxleLix.Tests
             Assert.All(o_Server.ReceivedEmail.Where(m => !To(m).Contains("owner")), m => Assert.Contains("Good morning", m.MessageParts[0].BodyData));
             Assert.Equal(new[] { "Sent: 1", "Sent: 2", "Sent" }, l_Sent);
             Assert.Equal(new[] { "2" }, Column("Select [Messages Sent] from tblHistory"));
+        }
+
+        [Fact]
+        public void AFailedSend_OpensOneNotification_AndTheNextGoodSendClosesIt()
+        {
+            StartSendOperation o_Form = Prepare("TextBody", "");
+            Func<int> f_Open = () => Application.OpenForms.Cast<Form>().Count(f => f is Notification);
+
+            o_Form.SmtpClient_OnCompleted(null, new AsyncCompletedEventArgs(new Exception("busy"), false, "Almond"));
+            o_Form.SmtpClient_OnCompleted(null, new AsyncCompletedEventArgs(new Exception("busy"), false, "Almond"));
+            Assert.Equal(1, f_Open());
+
+            o_Form.SmtpClient_OnCompleted(null, new AsyncCompletedEventArgs(null, false, "Owner"));
+            Assert.Equal(0, f_Open());
         }
     }
 }

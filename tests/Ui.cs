@@ -117,7 +117,7 @@ namespace IxleLix.Tests
                     o_Form.Controls.OfType<TextBox>().Single().Text = Inputs.Dequeue();
                     o_Form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }
-                else if (o_Scripts.TryGetValue(o_Type, out a_Script) && o_Form.Visible)
+                else if (o_Scripts.TryGetValue(o_Type, out a_Script) && o_Form.Modal)
                 {
                     o_Scripts.Remove(o_Type);
                     o_Form.BeginInvoke((Action)(() =>
