@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using netDumbster.smtp;
 using Xunit;
 
 namespace IxleLix.Tests
@@ -15,12 +14,12 @@ namespace IxleLix.Tests
     /// </summary>
     public class StartSendOperationTests : Ui
     {
-        private readonly SimpleSmtpServer o_Server = SimpleSmtpServer.Start();
+        private readonly SmtpSink o_Server = new SmtpSink();
 
         public StartSendOperationTests()
         {
             Sql("Insert into tblSetupAccounts ([Email Address],[Password],[SMTP Server Name],[Port]) values (?,?,?,?)",
-                "me@example.com", "secret", "127.0.0.1", o_Server.Configuration.Port.ToString());
+                "me@example.com", "secret", "127.0.0.1", o_Server.Port.ToString());
             Sql("CREATE TABLE tblFriends(ID Counter CONSTRAINT PkeyMyId PRIMARY KEY,[Email Address] Text(255))");
             Sql("Insert into tblDynamicTables ([Table Name]) values ('Friends')");
             Sql("Insert into tblFriends ([Email Address]) values ('ann@example.com')");
@@ -29,7 +28,7 @@ namespace IxleLix.Tests
 
         public override void Dispose()
         {
-            o_Server.Stop();
+            o_Server.Dispose();
             base.Dispose();
         }
 
@@ -65,14 +64,10 @@ namespace IxleLix.Tests
             }
         }
 
-        private static string To(SmtpMessage o_Message)
+        /// <summary>The data of the messages to the recipients, in the order of their addresses.</summary>
+        private List<MimeKit.MimeMessage> RecipientMails()
         {
-            return o_Message.ToAddresses.Single().Address;
-        }
-
-        private static IEnumerable<string> To(IEnumerable<SmtpMessage> o_Messages)
-        {
-            return o_Messages.Select(To).OrderBy(s => s);
+            return o_Server.Mails.Where(m => m.Key != "owner@sendtracker.example").OrderBy(m => m.Key).Select(m => m.Value).ToList();
         }
 
         [Fact]
@@ -86,9 +81,9 @@ namespace IxleLix.Tests
             Click(o_Form, "Btn_Send");
             WaitUntil(() => Get<Button>(o_Form, "Btn_Send").Text == "Send");
 
-            Assert.Equal(new[] { "ann@example.com", "bob@example.com", "owner@sendtracker.example" }, To(o_Server.ReceivedEmail));
-            Assert.All(o_Server.ReceivedEmail.Where(m => !To(m).Contains("owner")), m => Assert.Equal("Hello", m.Headers["Subject"]));
-            Assert.All(o_Server.ReceivedEmail.Where(m => !To(m).Contains("owner")), m => Assert.Contains("Good morning", m.MessageParts[0].BodyData));
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com", "owner@sendtracker.example" }, o_Server.Mails.Select(m => m.Key).OrderBy(s => s));
+            Assert.All(RecipientMails(), m => Assert.Equal("Hello", m.Subject));
+            Assert.All(RecipientMails(), m => Assert.Equal("Good morning\n\n\n", m.TextBody));
             Assert.Equal(new[] { "Sent: 1", "Sent: 2", "Sent" }, l_Sent);
             Assert.Equal(new[] { "2" }, Column("Select [Messages Sent] from tblHistory"));
         }
@@ -105,6 +100,27 @@ namespace IxleLix.Tests
 
             o_Form.SmtpClient_OnCompleted(null, new AsyncCompletedEventArgs(null, false, "Owner"));
             Assert.Equal(0, f_Open());
+        }
+
+        [Fact]
+        public void AnHTMLBody_ArrivesWithItsUnsubscribeFooter_AndHistoryShowsTheSend()
+        {
+            string s_File = Path.Combine(Folder, "offer.html");
+            File.WriteAllText(s_File, "<p>Half price</p>");
+            Sql("Insert into tblHTMLBody ([Title],[File Path]) values ('Offer',?)", s_File);
+            StartSendOperation o_Form = Prepare("HTMLBody", "Offer");
+
+            Click(o_Form, "Btn_Send");
+            WaitUntil(() => Get<Button>(o_Form, "Btn_Send").Text == "Send");
+
+            List<MimeKit.MimeMessage> l_Mails = RecipientMails();
+            Assert.Equal(2, l_Mails.Count);
+            Assert.StartsWith("<p>Half price</p><center>", l_Mails[1].HtmlBody);
+            Assert.Contains("Unsubscribe.aspx?unsub=;me@example.com;bob@example.com\">Unsubscribe</a>", l_Mails[1].HtmlBody);
+
+            DataGridView o_Grid = Get<DataGridView>(Shown(new History()), "DGV_History");
+            Assert.Equal(new object[] { "Me", "Hello", "", "Friends", "HTML Body", "me@example.com", "1", "0", "0", "2" },
+                Enumerable.Range(0, 10).Select(i => o_Grid[i, 0].Value));
         }
     }
 }
