@@ -632,6 +632,9 @@ namespace IxleLix
                         sClient.Port = int.Parse(ds_Accounts.Tables["Accounts"].Rows[0]["Port"].ToString());
 
                         #region Body
+                        // An empty plain body, as .NET's default, keeps the image in the message:
+                        // Mono's SmtpClient drops the linked image of a lone view when Body is null.
+                        mMail.Body = "";
                         AlternateView view1 = AlternateView.CreateAlternateViewFromString(s_Url, null, MediaTypeNames.Text.Html);
 
                         LinkedResource resource = new LinkedResource(dset2.Tables["ImagePath"].Rows[0]["File Path"].ToString(), MediaTypeNames.Image.Jpeg);

@@ -122,5 +122,58 @@ namespace IxleLix.Tests
             Assert.Equal(new object[] { "Me", "Hello", "", "Friends", "HTML Body", "me@example.com", "1", "0", "0", "2" },
                 Enumerable.Range(0, 10).Select(i => o_Grid[i, 0].Value));
         }
+
+        [Fact]
+        public void AnImageBody_ArrivesInlineWithItsWebsiteLinkAndFooter()
+        {
+            string s_File = Path.Combine(Folder, "offer.jpg");
+            new System.Drawing.Bitmap(4, 4).Save(s_File, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Sql("Insert into tblImageBody ([Title],[File Path]) values ('Offer',?)", s_File);
+            StartSendOperation o_Form = Prepare("ImageBody", "Offer");
+            Raise(Get<CheckBox>(o_Form, "CB_WebsiteLink"), "OnClick", EventArgs.Empty);
+            Get<TextBox>(o_Form, "Txt_WebsiteLink").Text = "www.shop.example";
+
+            Click(o_Form, "Btn_Send");
+            WaitUntil(() => Get<Button>(o_Form, "Btn_Send").Text == "Send");
+
+            MimeKit.MimeMessage o_Mail = RecipientMails()[0];
+            Assert.StartsWith("<a href=http://www.shop.example> <img alt=\"\" hspace=0 src=\"cid:image1\"", o_Mail.HtmlBody);
+            Assert.Contains("please reply with a REMOVE in the subject", o_Mail.HtmlBody);
+            Assert.Contains(o_Mail.BodyParts, p => p.ContentId == "image1" && p.ContentType.MimeType == "image/jpeg");
+        }
+
+        [Fact]
+        public void ListFromTo_TakesThatRange_AndRefusesAnythingButNumbers()
+        {
+            StartSendOperation o_Form = Prepare("TextBody", "");
+            ListBox o_Recipients = Get<ListBox>(o_Form, "LB_Recipients");
+
+            Get<TextBox>(o_Form, "Txt_ListFrom").Text = "2";
+            Get<TextBox>(o_Form, "Txt_To").Text = "2";
+            Click(o_Form, "Btn_List");
+            Assert.Equal(new object[] { "bob@example.com" }, o_Recipients.Items.Cast<object>());
+            Assert.Equal("Total: 1", Get<Label>(o_Form, "Lab_Total").Text);
+
+            Get<TextBox>(o_Form, "Txt_ListFrom").Text = "first";
+            Click(o_Form, "Btn_List");
+            Assert.Equal(new[] { "Please validate your entry" }, Messages);
+        }
+
+        [Fact]
+        public void Stop_LogsWhatWasSentSoFar_AndTheAccountShowsAsUsedElsewhereWhileItSends()
+        {
+            Sql("Insert into tblTextBody ([Title],[Text Body]) values ('Greeting','Good morning')");
+            StartSendOperation o_Form = Prepare("TextBody", "Greeting");
+            Click(o_Form, "Btn_Send");
+            WaitUntil(() => Get<Label>(o_Form, "Lab_Sent").Text == "Sent: 1");
+
+            ComboBox o_Other = Get<ComboBox>(Shown(new StartSendOperation { Text = "Thread #1" }), "CBox_AccountAddress");
+            Raise(o_Other, "OnDropDown", EventArgs.Empty);
+            Assert.Equal(new object[] { ".....Used Account.....me@example.com" }, o_Other.Items.Cast<object>());
+
+            Click(o_Form, "Btn_Send");
+            Assert.Equal("Send", Get<Button>(o_Form, "Btn_Send").Text);
+            Assert.Equal(new[] { "1" }, Column("Select [Messages Sent] from tblHistory"));
+        }
     }
 }
