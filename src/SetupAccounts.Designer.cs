@@ -86,9 +86,9 @@ namespace IxleLix
             this.Pan_AccountAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Pan_AccountAddress.Controls.Add(this.CBox_AccountAddress);
             this.Pan_AccountAddress.Controls.Add(this.Btn_Delete);
-            this.Pan_AccountAddress.Location = new System.Drawing.Point(130, 71);
+            this.Pan_AccountAddress.Location = new System.Drawing.Point(145, 71);
             this.Pan_AccountAddress.Name = "Pan_AccountAddress";
-            this.Pan_AccountAddress.Size = new System.Drawing.Size(455, 58);
+            this.Pan_AccountAddress.Size = new System.Drawing.Size(440, 58);
             this.Pan_AccountAddress.TabIndex = 0;
             // 
             // CBox_AccountAddress
@@ -132,9 +132,9 @@ namespace IxleLix
             this.Txt_EmailAddress.BackColor = System.Drawing.Color.White;
             this.Txt_EmailAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Txt_EmailAddress.ForeColor = System.Drawing.Color.Black;
-            this.Txt_EmailAddress.Location = new System.Drawing.Point(130, 148);
+            this.Txt_EmailAddress.Location = new System.Drawing.Point(145, 148);
             this.Txt_EmailAddress.Name = "Txt_EmailAddress";
-            this.Txt_EmailAddress.Size = new System.Drawing.Size(455, 20);
+            this.Txt_EmailAddress.Size = new System.Drawing.Size(440, 20);
             this.Txt_EmailAddress.TabIndex = 1;
             // 
             // Lab_Password
@@ -152,10 +152,10 @@ namespace IxleLix
             this.Txt_Password.BackColor = System.Drawing.Color.White;
             this.Txt_Password.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Txt_Password.ForeColor = System.Drawing.Color.Black;
-            this.Txt_Password.Location = new System.Drawing.Point(130, 178);
+            this.Txt_Password.Location = new System.Drawing.Point(145, 178);
             this.Txt_Password.Name = "Txt_Password";
             this.Txt_Password.PasswordChar = '*';
-            this.Txt_Password.Size = new System.Drawing.Size(455, 20);
+            this.Txt_Password.Size = new System.Drawing.Size(440, 20);
             this.Txt_Password.TabIndex = 2;
             // 
             // Lab_SMTPServerName
@@ -173,9 +173,9 @@ namespace IxleLix
             this.Txt_SMTPServerName.BackColor = System.Drawing.Color.White;
             this.Txt_SMTPServerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Txt_SMTPServerName.ForeColor = System.Drawing.Color.Black;
-            this.Txt_SMTPServerName.Location = new System.Drawing.Point(130, 208);
+            this.Txt_SMTPServerName.Location = new System.Drawing.Point(145, 208);
             this.Txt_SMTPServerName.Name = "Txt_SMTPServerName";
-            this.Txt_SMTPServerName.Size = new System.Drawing.Size(455, 20);
+            this.Txt_SMTPServerName.Size = new System.Drawing.Size(440, 20);
             this.Txt_SMTPServerName.TabIndex = 3;
             // 
             // Lab_Port
@@ -193,7 +193,7 @@ namespace IxleLix
             this.Txt_Port.BackColor = System.Drawing.Color.White;
             this.Txt_Port.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Txt_Port.ForeColor = System.Drawing.Color.Black;
-            this.Txt_Port.Location = new System.Drawing.Point(130, 238);
+            this.Txt_Port.Location = new System.Drawing.Point(145, 238);
             this.Txt_Port.Name = "Txt_Port";
             this.Txt_Port.Size = new System.Drawing.Size(100, 20);
             this.Txt_Port.TabIndex = 4;
