@@ -29,6 +29,8 @@ namespace IxleLix.Tests
 
                 Choose(Get<ComboBox>(f, "CBox_AccountAddress"), "me@example.com");
                 Assert.Equal("secret", Get<TextBox>(f, "Txt_Password").Text);
+                Get<TextBox>(f, "Txt_Port").Text = "smtp";
+                Click(f, "Btn_Save");
                 Get<TextBox>(f, "Txt_Port").Text = "25";
                 Click(f, "Btn_Save");
                 Assert.Equal(new[] { "25" }, Column("Select [Port] from tblSetupAccounts"));
@@ -40,7 +42,8 @@ namespace IxleLix.Tests
             });
             Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Tree.Nodes[0].Nodes[0], MouseButtons.Left, 1, 0, 0));
             ThrowScriptError();
-            Assert.Equal(new[] { "Are you sure you want to save?", "Are you sure you want to save?", "Are you sure you want to delete?" }, Messages);
+            Assert.Equal(new[] { "Are you sure you want to save?", "Are you sure you want to save?", "Please validate your entry",
+                "Are you sure you want to save?", "Are you sure you want to delete?" }, Messages);
         }
     }
 }

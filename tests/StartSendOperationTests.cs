@@ -160,17 +160,19 @@ namespace IxleLix.Tests
         }
 
         [Fact]
-        public void Stop_LogsWhatWasSentSoFar_AndTheAccountShowsAsUsedElsewhereWhileItSends()
+        public void PauseContinueStop_LogsWhatWasSentSoFar_AndTheAccountShowsAsUsedElsewhereWhileItSends()
         {
             Sql("Insert into tblTextBody ([Title],[Text Body]) values ('Greeting','Good morning')");
             StartSendOperation o_Form = Prepare("TextBody", "Greeting");
             Click(o_Form, "Btn_Send");
             WaitUntil(() => Get<Label>(o_Form, "Lab_Sent").Text == "Sent: 1");
+            Click(o_Form, "Btn_Pause");
 
             ComboBox o_Other = Get<ComboBox>(Shown(new StartSendOperation { Text = "Thread #1" }), "CBox_AccountAddress");
             Raise(o_Other, "OnDropDown", EventArgs.Empty);
             Assert.Equal(new object[] { ".....Used Account.....me@example.com" }, o_Other.Items.Cast<object>());
 
+            Click(o_Form, "Btn_Pause");
             Click(o_Form, "Btn_Send");
             Assert.Equal("Send", Get<Button>(o_Form, "Btn_Send").Text);
             Assert.Equal(new[] { "1" }, Column("Select [Messages Sent] from tblHistory"));
