@@ -27,12 +27,6 @@ namespace IxleLix.Tests
             Click(o_Form, "Btn_Save");
         }
 
-        private void Choose(string s_List)
-        {
-            Raise(Lists, "OnDropDown", EventArgs.Empty);
-            Lists.SelectedItem = s_List;
-        }
-
         [Fact]
         public void NewList_CreatesAndRegistersItsTable_AndRefusesReservedTakenAndOddNames()
         {
@@ -61,7 +55,7 @@ namespace IxleLix.Tests
             Assert.Equal("Total: 1", Total);
 
             Save("not-an-address");
-            Choose("Friends");
+            Choose(Lists, "Friends");
             Save("ann@example.com");
             Save("left@example.com");
             Assert.Equal(new[] { "Please validate your entry", "Email address is already exist", "Email address is already exist" },
@@ -121,7 +115,7 @@ namespace IxleLix.Tests
             Click(o_Form, "Btn_Unsubscribe");
             Assert.Equal(new[] { "ann@example.com" }, Column("Select [Email Address] from tblUnsubscribed"));
 
-            Choose("Friends");
+            Choose(Lists, "Friends");
             Click(o_Form, "Btn_DeleteAll");
             Assert.Empty(Column("Select [Email Address] from tblFriends"));
             Assert.Equal("Total: 0", Total);

@@ -22,8 +22,7 @@ namespace IxleLix.Tests
             Assert.Equal(new[] { s_File }, Column("Select [File Path] from " + s_Table + " where [Title] = 'Offer'"));
             Assert.Equal("", o_Path.Text);
 
-            Raise(o_Title, "OnDropDown", EventArgs.Empty);
-            o_Title.SelectedIndex = 0;
+            Choose(o_Title, "Offer");
             Assert.Equal(s_File, o_Path.Text);
             a_Loaded();
 

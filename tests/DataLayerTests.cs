@@ -24,8 +24,7 @@ namespace IxleLix.Tests
             Click(o_Form, "Btn_Save");
             Assert.Equal("", o_Body.Text);
 
-            Raise(o_Title, "OnDropDown", System.EventArgs.Empty);
-            o_Title.SelectedIndex = 0;
+            Choose(o_Title, "Monday's news");
             Assert.Equal("It's a fine day", o_Body.Text);
         }
 

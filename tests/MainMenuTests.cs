@@ -8,23 +8,7 @@ namespace IxleLix.Tests
 {
     public class MainMenuTests : Ui
     {
-        private readonly MainMenu o_Menu;
-        private readonly TreeView o_Tree;
-
-        public MainMenuTests()
-        {
-            o_Menu = Shown(new MainMenu());
-            o_Tree = Get<TreeView>(o_Menu, "TV_IxleLix");
-        }
-
-        private void ClickNode(string s_Text)
-        {
-            foreach (TreeNode o_Node in o_Tree.Nodes[0].Nodes)
-            {
-                if (o_Node.Text == s_Text)
-                    Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Node, MouseButtons.Left, 1, 0, 0));
-            }
-        }
+        private readonly MainMenu o_Menu = Shown(new MainMenu());
 
         [Fact]
         public void Start_ExpandsTheTreeWritesTheYearAndClearsSendMarkers()
@@ -52,7 +36,7 @@ namespace IxleLix.Tests
             {
                 Type o_Opened = null;
                 Inside(o_Screen.Value, f => o_Opened = f.GetType());
-                ClickNode(o_Screen.Key);
+                ClickNode(o_Menu, o_Screen.Key);
                 Assert.Equal(o_Screen.Value, o_Opened);
             }
             ThrowScriptError();
@@ -64,8 +48,8 @@ namespace IxleLix.Tests
         {
             Sql("Insert into tblTag ([Tag]) values (?)", "busy@example.com");
 
-            ClickNode("Add Recipients");
-            ClickNode("History");
+            ClickNode(o_Menu, "Add Recipients");
+            ClickNode(o_Menu, "History");
 
             Assert.Equal(new[] { "There is an active sending process", "There is an active sending process" }, Messages);
         }

@@ -29,10 +29,9 @@ namespace IxleLix.Tests
             Assert.False(Get<Button>(o_Form, "Btn_Register").Enabled);
 
             MainMenu o_Menu = Shown(new MainMenu());
-            TreeView o_Tree = Get<TreeView>(o_Menu, "TV_IxleLix");
             bool b_Registration = false;
             Inside<Registration>(f => b_Registration = true);
-            Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Tree.Nodes[0].Nodes[6], MouseButtons.Left, 1, 0, 0));
+            ClickNode(o_Menu, "Start a Send Operation");
             Assert.True(b_Registration);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is StartSendOperation);
         }

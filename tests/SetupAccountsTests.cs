@@ -5,17 +5,10 @@ namespace IxleLix.Tests
 {
     public class SetupAccountsTests : Ui
     {
-        private static void Choose(ComboBox o_Box, string s_Item)
-        {
-            Raise(o_Box, "OnDropDown", System.EventArgs.Empty);
-            o_Box.SelectedIndex = o_Box.Items.IndexOf(s_Item);
-        }
-
         [Fact]
         public void Menu_OpensSetupAccounts_SaveChangeAndDeleteAnAccount()
         {
             MainMenu o_Menu = Shown(new MainMenu());
-            TreeView o_Tree = Get<TreeView>(o_Menu, "TV_IxleLix");
 
             Inside<SetupAccounts>(f =>
             {
@@ -40,7 +33,7 @@ namespace IxleLix.Tests
                 Assert.Empty(Column("Select [Port] from tblSetupAccounts"));
                 Assert.Equal("", Get<TextBox>(f, "Txt_Port").Text);
             });
-            Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Tree.Nodes[0].Nodes[0], MouseButtons.Left, 1, 0, 0));
+            ClickNode(o_Menu, "Setup Accounts");
             ThrowScriptError();
             Assert.Equal(new[] { "Are you sure you want to save?", "Are you sure you want to save?", "Please validate your entry",
                 "Are you sure you want to save?", "Are you sure you want to delete?" }, Messages);

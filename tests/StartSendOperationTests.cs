@@ -32,12 +32,6 @@ namespace IxleLix.Tests
             base.Dispose();
         }
 
-        private static void Choose(ComboBox o_Box, string s_Item)
-        {
-            Raise(o_Box, "OnDropDown", EventArgs.Empty);
-            o_Box.SelectedIndex = o_Box.Items.IndexOf(s_Item);
-        }
-
         /// <summary>Fills the screen for a send of the chosen body to the Friends list.</summary>
         private StartSendOperation Prepare(string s_Body, string s_Title)
         {

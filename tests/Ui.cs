@@ -65,6 +65,21 @@ namespace IxleLix.Tests
             o_Control.GetType().GetMethod(s_Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o_Control, o_Args);
         }
 
+        /// <summary>Drops a list down, which refills it, and chooses the item.</summary>
+        protected static void Choose(ComboBox o_Box, string s_Item)
+        {
+            Raise(o_Box, "OnDropDown", EventArgs.Empty);
+            o_Box.SelectedItem = s_Item;
+        }
+
+        /// <summary>Clicks the main menu's tree node with this text.</summary>
+        protected static void ClickNode(MainMenu o_Menu, string s_Text)
+        {
+            TreeView o_Tree = Get<TreeView>(o_Menu, "TV_IxleLix");
+            TreeNode o_Node = o_Tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == s_Text);
+            Raise(o_Tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(o_Node, MouseButtons.Left, 1, 0, 0));
+        }
+
         protected static void Click(Form o_Form, string s_Button)
         {
             Get<Button>(o_Form, s_Button).PerformClick();
