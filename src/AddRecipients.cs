@@ -144,7 +144,7 @@ namespace IxleLix
         private bool ValidateEmailAddress(string s_EmailAddress)
         {
             // Regular expression
-            Regex o_regexp = new Regex(@"^[a-zA-Z0-9][\w\.-]*[a-zA-Z0-9]@[a-zA-Z0-9][\w\.-]*[a-zA-Z0-9]\.[a-zA-Z][a-zA-Z\.]*[a-zA-Z]$");
+            Regex o_regexp = new Regex(@"^[a-zA-Z0-9]([\w\.-]*[a-zA-Z0-9])?@[a-zA-Z0-9][\w\.-]*[a-zA-Z0-9]\.[a-zA-Z][a-zA-Z\.]*[a-zA-Z]$");
             if (o_regexp.IsMatch(s_EmailAddress))
                 return true;
             else
@@ -315,10 +315,12 @@ namespace IxleLix
                 {
                     if (CBox_RecipientsList.SelectedItem.ToString() != "Unsubscribed")
                     {
-                        OFD_OpenDialog.ShowDialog();
-                        s_filename = OFD_OpenDialog.FileName.ToString();
+                        s_filename = OFD_OpenDialog.ShowDialog() == DialogResult.OK ? OFD_OpenDialog.FileName.ToString() : "";
                         if (s_filename != "")
                         {
+                            // Opened before the form is locked, so a file that cannot be opened
+                            // leaves the form as it was.
+                            StreamReader file = File.OpenText(s_filename);
                             b_ImportingStatus = true;
                             Lab_TotalImport.Visible = true;
                             Lab_Imported.Visible = true;
@@ -327,7 +329,6 @@ namespace IxleLix
                             EnableFormControls(false);
                             Btn_Close.Enabled = true;
 
-                            StreamReader file = File.OpenText(s_filename);
                             // This first pass only counts lines for the "Total Import" label; the
                             // file is then reopened for the inserting pass. Both loops stop at the
                             // next line once b_ImportingStatus is cleared.
@@ -355,7 +356,7 @@ namespace IxleLix
                                         if (ValidateEmailAddress(s_line.Trim()) == true)
                                         {
                                             s_SQLstr = "Insert into tbl" + CBox_RecipientsList.SelectedItem.ToString() + " ([Email Address]) values ('"
-                                                       + EscapeSql(s_line) + "')";
+                                                       + EscapeSql(s_line.Trim()) + "')";
                                             i_records = o_msal.ExecuteNonQuery(s_SQLstr);
                                             if (i_records > 0)
                                             {
@@ -370,8 +371,8 @@ namespace IxleLix
                                 }
                                 catch { }
                             }
-                            GetAllRecords(DGV_Recipients);
                             file2.Close();
+                            GetAllRecords(DGV_Recipients);
 
                             Lab_TotalImport.Visible = false;
                             Lab_Imported.Visible = false;
@@ -554,24 +555,25 @@ namespace IxleLix
             {
                 if (CBox_RecipientsList.Text != "" && CBox_RecipientsList.Text != "____________________")
                 {
-                    SFD_SaveDialog.ShowDialog();
-                    s_filename = SFD_SaveDialog.FileName.ToString();
+                    s_filename = SFD_SaveDialog.ShowDialog() == DialogResult.OK ? SFD_SaveDialog.FileName.ToString() : "";
                     if (s_filename != "")
                     {
-                        EnableFormControls(false);
-                        Btn_Close.Enabled = true;
                         // AppendText adds to an existing file instead of replacing it. Rows come
                         // from the grid, so a search narrows the export and blank placeholder rows
-                        // are written as empty lines.
-                        TextWriter tw = File.AppendText(s_filename);
-                        while (i_count < DGV_Recipients.RowCount - 1)
+                        // are written as empty lines. The file is opened before the form is
+                        // locked, so a file that cannot be opened leaves the form as it was.
+                        using (TextWriter tw = File.AppendText(s_filename))
                         {
-                            tw.WriteLine(DGV_Recipients[0, i_count].Value.ToString());
-                            i_count++;
-                            Application.DoEvents();
+                            EnableFormControls(false);
+                            Btn_Close.Enabled = true;
+                            while (i_count < DGV_Recipients.RowCount - 1)
+                            {
+                                tw.WriteLine(DGV_Recipients[0, i_count].Value.ToString());
+                                i_count++;
+                                Application.DoEvents();
+                            }
                         }
                         EnableFormControls(true);
-                        tw.Close();
                     }
                 }
                 else

@@ -18,10 +18,10 @@ namespace IxleLix
         {
             try
             {
-                OFD_OpenDialog.ShowDialog();
-                // The dialog result isn't checked, so on Cancel this takes whatever FileName
-                // already holds. An empty or missing path goes to the else branch.
-                Txt_FilePath.Text = OFD_OpenDialog.FileName.ToString();
+                // Cancel keeps the current path, which is loaded again. An empty or missing path
+                // goes to the else branch.
+                if (OFD_OpenDialog.ShowDialog() == DialogResult.OK)
+                    Txt_FilePath.Text = OFD_OpenDialog.FileName.ToString();
                 if (System.IO.File.Exists(Txt_FilePath.Text))
                 {
                     // ReadOnly is lifted only while the file is loaded and then set back, so the
@@ -60,6 +60,10 @@ namespace IxleLix
             catch (Exception ex)
             {
                 cls_ErrorLog.WriteErrorLog(ex, this.Name.ToString(), sender, Application.StartupPath.ToString());
+            }
+            finally
+            {
+                P_Process.Dispose();
             }
         }
 
@@ -153,9 +157,11 @@ namespace IxleLix
                 // InputBox returns "" both on Cancel and on empty input, so either does nothing.
                 if (Title != "")
                 {
-                    // Duplicates are checked only against the titles currently in the list, with
-                    // an exact, case-sensitive match. After a save or delete the list stays empty
-                    // until the next drop-down.
+                    // Duplicates are checked against the titles in the list, with an exact,
+                    // case-sensitive match. Save and Delete empty the list, so the stored titles
+                    // are loaded for the check.
+                    if (CBox_Title.Items.Count == 0)
+                        ViewTitles();
                     for (int Count = 0; Count < CBox_Title.Items.Count;Count++)
                     {
                         if (Title == CBox_Title.Items[Count].ToString())
@@ -171,10 +177,9 @@ namespace IxleLix
                         if (IntRetVal > 0)
                         {
                             ViewTitles();
-                            // Setting the index raises SelectedIndexChanged, which loads the new
-                            // row's path. The new title is taken to be the last row the query
-                            // returns.
-                            CBox_Title.SelectedIndex = (CBox_Title.Items.Count-1);
+                            // Selecting the new title raises SelectedIndexChanged, which loads the
+                            // new row's path.
+                            CBox_Title.SelectedItem = Title;
                         }
                     }
                     else

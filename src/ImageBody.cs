@@ -44,11 +44,10 @@ namespace IxleLix
         {
             try
             {
-                // The dialog result is not checked; File.Exists below decides whether an image is
+                // Cancel keeps the current path; File.Exists below decides whether an image is
                 // shown or the box is emptied.
-                OFD_OpenDialog.ShowDialog();
-
-                Txt_FilePath.Text = OFD_OpenDialog.FileName.ToString();
+                if (OFD_OpenDialog.ShowDialog() == DialogResult.OK)
+                    Txt_FilePath.Text = OFD_OpenDialog.FileName.ToString();
 
                 if (File.Exists(Txt_FilePath.Text))
                 {
@@ -73,6 +72,8 @@ namespace IxleLix
                     RTB_ImageBody.ReadOnly = true;
 
                     Clipboard.Clear();
+
+                    img.Dispose();
                 }
                 else
                 {
@@ -110,6 +111,10 @@ namespace IxleLix
             catch (Exception g_Exception)
             {
                 cls_ErrorLog.WriteErrorLog(g_Exception, this.Name.ToString(), sender, Application.StartupPath.ToString());
+            }
+            finally
+            {
+                Proc_Image.Dispose();
             }
         }
 
@@ -199,8 +204,10 @@ namespace IxleLix
                 if (NewTitle != "")
                 {
         
-                    // The comparison is case-sensitive and only checks titles loaded into the
-                    // list.
+                    // The comparison is case-sensitive. Save and Delete empty the list, so the
+                    // stored titles are loaded for the check.
+                    if (CBox_Title.Items.Count == 0)
+                        ViewTitles();
                     for (int i = 0; i < CBox_Title.Items.Count; i++)
                     {
                         if (NewTitle == CBox_Title.Items[i].ToString())
@@ -221,9 +228,9 @@ namespace IxleLix
                         {
                             ViewTitles();
 
-                            // Setting the index raises SelectedIndexChanged, which loads that
-                            // entry's path and image.
-                            CBox_Title.SelectedIndex = CBox_Title.Items.Count - 1;
+                            // Selecting the new title raises SelectedIndexChanged, which loads
+                            // that entry's path and image.
+                            CBox_Title.SelectedItem = NewTitle;
                         }
                     }
                     else
@@ -322,6 +329,8 @@ namespace IxleLix
                     RTB_ImageBody.ReadOnly = true;
 
                     Clipboard.Clear();
+
+                    img.Dispose();
                 }
                 else
                 {

@@ -22,8 +22,7 @@ namespace IxleLix
 
             try
             {
-                OFD_OpenDialog.ShowDialog();
-                s_filename = OFD_OpenDialog.FileName.ToString();
+                s_filename = OFD_OpenDialog.ShowDialog() == DialogResult.OK ? OFD_OpenDialog.FileName.ToString() : "";
                 if (s_filename != "")
                     Txt_EmailAddresses.Text = File.ReadAllText(s_filename);
             }

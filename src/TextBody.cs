@@ -107,9 +107,11 @@ namespace IxleLix
                 if (Title != "")
                 {
                     //Validate not to miss with name
+                    // Save and Delete empty the list, so the stored titles are loaded for the check.
+                    if (CBox_Title.Items.Count == 0)
+                        ViewTitles();
                     for (int i = 0; i < CBox_Title.Items.Count; i++)
                     {
-                        // The duplicate check covers only the titles currently loaded in the list.
                         if (Title == CBox_Title.Items[i].ToString())
                         {
                             BoolExist = true;
@@ -128,9 +130,9 @@ namespace IxleLix
                         if (IntRowCount > 0)
                         {
                             ViewTitles();
-                            // Setting the index raises SelectedIndexChanged, which loads that
-                            // title's body into the editor.
-                            CBox_Title.SelectedIndex = CBox_Title.Items.Count - 1;
+                            // Selecting the new title raises SelectedIndexChanged, which loads
+                            // that title's body into the editor.
+                            CBox_Title.SelectedItem = Title;
                         }
                     }
                     else

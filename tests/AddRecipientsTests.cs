@@ -86,10 +86,10 @@ namespace IxleLix.Tests
         }
 
         [Fact]
-        public void Import_SkipsInvalidAndKnownLines_AndExport_WritesTheGrid()
+        public void Import_SkipsInvalidAndKnownLines_AndExport_WritesTheGrid_AndCancelWritesNothing()
         {
             string s_Import = Path.Combine(Folder, "import.txt"), s_Export = Path.Combine(Folder, "export.txt");
-            File.WriteAllLines(s_Import, new[] { "ann@example.com", "not-an-address", "bob@example.com", "ann@example.com" });
+            File.WriteAllLines(s_Import, new[] { "ann@example.com", "not-an-address", " bob@example.com ", "ann@example.com" });
             File.Delete(s_Export);
             NewList("Friends");
 
@@ -101,6 +101,14 @@ namespace IxleLix.Tests
 
             Files.Enqueue(s_Export);
             Click(o_Form, "Btn_Export");
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com" }, File.ReadAllLines(s_Export));
+
+            File.AppendAllLines(s_Import, new[] { "carl@example.com" });
+            Files.Enqueue(null);
+            Click(o_Form, "Btn_Import");
+            Files.Enqueue(null);
+            Click(o_Form, "Btn_Export");
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com" }, Column("Select [Email Address] from tblFriends"));
             Assert.Equal(new[] { "ann@example.com", "bob@example.com" }, File.ReadAllLines(s_Export));
         }
 

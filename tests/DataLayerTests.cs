@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace IxleLix.Tests
     public class DataLayerTests : Ui
     {
         [Fact]
-        public void TextBody_NewSaveAndChoose_ReadsTheSavedBodyBack()
+        public void TextBody_NewSaveAndChoose_ReadsTheSavedBodyBack_AndNewRefusesAStoredTitle()
         {
             TextBody o_Form = Shown(new TextBody());
             ComboBox o_Title = Get<ComboBox>(o_Form, "CBox_Title");
@@ -26,6 +27,13 @@ namespace IxleLix.Tests
 
             Choose(o_Title, "Monday's news");
             Assert.Equal("It's a fine day", o_Body.Text);
+
+            // Save empties the list; a title that is stored is still refused.
+            Click(o_Form, "Btn_Save");
+            Inputs.Enqueue("Monday's news");
+            Click(o_Form, "Btn_New");
+            Assert.Equal("Title is already exist", Messages.Last());
+            Assert.Equal(new[] { "It's a fine day" }, Column("Select [Text Body] from tblTextBody"));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace IxleLix.Tests
     /// <summary>
     /// Base of the screen tests: a fresh database and error log for each test, and a timer that
     /// answers the modal boxes the screens open (message boxes with Yes, input boxes and file
-    /// dialogs from the queues) and runs a script inside a modal screen.
+    /// dialogs from the queues, a null file cancelling) and runs a script inside a modal screen.
     /// </summary>
     public abstract class Ui : IDisposable
     {
@@ -57,6 +57,11 @@ namespace IxleLix.Tests
         protected static T Get<T>(object o_Owner, string s_Name)
         {
             return (T)o_Owner.GetType().GetField(s_Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o_Owner);
+        }
+
+        private static T DialogField<T>(object o_Dialog, string s_Name)
+        {
+            return (T)typeof(FileDialog).GetField(s_Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o_Dialog);
         }
 
         /// <summary>Raises a control's protected On... event method, as the user's action would.</summary>
@@ -124,8 +129,13 @@ namespace IxleLix.Tests
                 }
                 else if (o_Type.Name == "DialogForm" && Files.Count > 0)
                 {
-                    ((FileDialog)o_Type.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o_Form)).FileName = Files.Dequeue();
-                    o_Form.DialogResult = DialogResult.OK;
+                    // The file's path is typed into the name box and Open or Save pressed; a null in
+                    // the queue presses Cancel.
+                    object o_Dialog = o_Type.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o_Form);
+                    string s_File = Files.Dequeue();
+                    if (s_File != null)
+                        DialogField<ComboBox>(o_Dialog, "fileNameComboBox").Text = s_File;
+                    DialogField<Button>(o_Dialog, s_File == null ? "cancelButton" : "openSaveButton").PerformClick();
                 }
                 else if (o_Type == typeof(Form) && Inputs.Count > 0)
                 {
