@@ -433,7 +433,6 @@ namespace IxleLix
         private void Btn_DeleteAll_Click(object sender, EventArgs e)
         {
             string s_SQLstr;
-            int i_records;
             int i_count = 0;
             DialogResult dlg_Result;
             cls_MSAccessLevel o_msal = new cls_MSAccessLevel();
@@ -455,7 +454,7 @@ namespace IxleLix
                         {
                             s_SQLstr = "Delete from tbl" + CBox_RecipientsList.SelectedItem.ToString() + " where [Email Address] = '"
                                        + EscapeSql(DGV_Recipients[0, i_count].Value.ToString()) + "'";
-                            i_records = o_msal.ExecuteNonQuery(s_SQLstr);
+                            o_msal.ExecuteNonQuery(s_SQLstr);
                             i_count++;
                             Application.DoEvents();
                         }
@@ -749,7 +748,6 @@ namespace IxleLix
 
         private void Btn_DeleteList_Click(object sender, EventArgs e)
         {
-            int i_records;
             string s_SQLstr;
             DialogResult dlg_Result;
             cls_MSAccessLevel o_msal = new cls_MSAccessLevel();
@@ -766,11 +764,11 @@ namespace IxleLix
                             // The table is dropped before its registry row is removed. The combo
                             // box is then cleared so the dropped name cannot stay selected.
                             s_SQLstr = "Drop table tbl" + CBox_RecipientsList.SelectedItem.ToString();
-                            i_records = o_msal.ExecuteNonQuery(s_SQLstr);
+                            o_msal.ExecuteNonQuery(s_SQLstr);
 
                             s_SQLstr = "Delete from tblDynamicTables where [Table Name] = '"
                                        + EscapeSql(CBox_RecipientsList.SelectedItem.ToString()) + "'";
-                            i_records = o_msal.ExecuteNonQuery(s_SQLstr);
+                            o_msal.ExecuteNonQuery(s_SQLstr);
 
                             AddEmptyRows(DGV_Recipients);
                             Lab_Total.Text = "Total: 0";

@@ -176,7 +176,6 @@ namespace IxleLix
 
         private void MainMenu_Load(object sender, EventArgs e)
         {
-            int intError;
             string strSQL;
             cls_MSAccessLevel objMSAccessLevel;
 
@@ -188,7 +187,7 @@ namespace IxleLix
                 // not keep every screen locked. This runs on Load, before any menu click can call
                 // CheckSending.
                 strSQL = "Delete from tblTag";
-                intError = objMSAccessLevel.ExecuteNonQuery(strSQL);
+                objMSAccessLevel.ExecuteNonQuery(strSQL);
 
                 TV_IxleLix.ExpandAll();
 

@@ -93,7 +93,6 @@ namespace IxleLix
         #region Start Send Operation load
         private void StartSendOperation_Load(object sender, EventArgs e)
         {
-            int val;
             string ssql;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
 
@@ -108,7 +107,7 @@ namespace IxleLix
                 if (this.Text == "Start a Send Operation")
                 {
                     ssql = "Delete from tblTag";
-                    val = MAccess.ExecuteNonQuery(ssql);
+                    MAccess.ExecuteNonQuery(ssql);
                 }
             }
             catch (Exception Ex)
@@ -228,7 +227,6 @@ namespace IxleLix
         #region Stop Sending
         private void StopSending()
         {
-            int val;
             string ssql = "", s_InsertSQL, s_Replace, s_NoLastSlash;
             string[] split;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
@@ -260,7 +258,7 @@ namespace IxleLix
                 s_Replace = "";
 
             s_InsertSQL = "Insert into tblHistory ([Sender Name],[Subject],[Attached File],[Recipients List],[Message Body],[Account Address],[Pause Setting],[List From],[List To],[Messages Sent],[Report]) values ('" + EscapeSql(Txt_SenderName.Text) + "','" + EscapeSql(Txt_Subject.Text) + "','" + EscapeSql(s_NoLastSlash) + "', '" + EscapeSql(CBox_RecipientsList.SelectedItem.ToString()) + "','" + ssql + "','" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "', '" + NUD_PauseBetweenMessages.Value.ToString() + "','" + EscapeSql(Txt_ListFrom.Text) + "','" + EscapeSql(Txt_To.Text) + "','" + i_Sent.ToString() + "','" + EscapeSql(s_Replace) + "')";
-            val = MAccess.ExecuteNonQuery(s_InsertSQL);
+            MAccess.ExecuteNonQuery(s_InsertSQL);
 
             DisableControls("Enabled");
 
@@ -346,7 +344,6 @@ namespace IxleLix
         #region Send/Stop
         private void Btn_Send_Click(object sender, EventArgs e)
         {
-            int val;
             string ssql, ssql2;
             DataSet dset, dset2, dset3;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
@@ -377,7 +374,7 @@ namespace IxleLix
                                                     if (!CheckAccountAddress(CBox_AccountAddress.SelectedItem.ToString()))
                                                     {
                                                         ssql2 = "Insert into tblTag ([Tag]) values ('" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "')";
-                                                        val = MAccess.ExecuteNonQuery(ssql2);
+                                                        MAccess.ExecuteNonQuery(ssql2);
                                                     }
 
                                                     StartSending();
@@ -402,7 +399,7 @@ namespace IxleLix
                                                         if (!CheckAccountAddress(CBox_AccountAddress.SelectedItem.ToString()))
                                                         {
                                                             ssql2 = "Insert into tblTag ([Tag]) values ('" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "')";
-                                                            val = MAccess.ExecuteNonQuery(ssql2);
+                                                            MAccess.ExecuteNonQuery(ssql2);
                                                         }
 
                                                         StartSending();
@@ -430,7 +427,7 @@ namespace IxleLix
                                                         if (!CheckAccountAddress(CBox_AccountAddress.SelectedItem.ToString()))
                                                         {
                                                             ssql2 = "Insert into tblTag ([Tag]) values ('" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "')";
-                                                            val = MAccess.ExecuteNonQuery(ssql2);
+                                                            MAccess.ExecuteNonQuery(ssql2);
                                                         }
 
                                                         StartSending();
@@ -491,7 +488,6 @@ namespace IxleLix
         #region Form closing
         private void StartSendOperation_FormClosing(object sender, FormClosingEventArgs e)
         {
-            int val;
             string ssql;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
             try
@@ -509,7 +505,7 @@ namespace IxleLix
                     if (CBox_AccountAddress.Text != "")
                     {
                         ssql = "Delete from tblTag where [Tag] = '" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "'";
-                        val = MAccess.ExecuteNonQuery(ssql);
+                        MAccess.ExecuteNonQuery(ssql);
                     }
                 }
             }
@@ -523,9 +519,8 @@ namespace IxleLix
         #region Send message
         private void Tim_Send_Tick(object sender, EventArgs e)
         {
-            string s_EmailAddress, ssql, s_FallBackName, s_Url;
+            string s_EmailAddress, ssql, s_Url;
             string[] sArray;
-            int i;
             DataSet dset, dset2, dset3;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
             MailMessage mMail = new MailMessage();
@@ -544,8 +539,7 @@ namespace IxleLix
                         mMail.IsBodyHtml = false;
                         mMail.BodyEncoding = System.Text.Encoding.UTF8;
 
-                        MailAddress to = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
-                        mMail.From = to;
+                        mMail.From = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
 
                         if (b_InitialSend)
                             s_EmailAddress = "owner@sendtracker.example";
@@ -594,8 +588,7 @@ namespace IxleLix
                         mMail.IsBodyHtml = false;
                         mMail.BodyEncoding = System.Text.Encoding.UTF8;
 
-                        MailAddress to = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
-                        mMail.From = to;
+                        mMail.From = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
 
                         if (b_InitialSend)
                             s_EmailAddress = "owner@sendtracker.example";
@@ -641,8 +634,7 @@ namespace IxleLix
 
                         resource.ContentId = "image1";
                         sArray = dset2.Tables["ImagePath"].Rows[0]["File Path"].ToString().Split('\\');
-                        i = sArray.Length;
-                        resource.ContentType.Name = sArray[i - 1];
+                        resource.ContentType.Name = sArray[sArray.Length - 1];
                         resource.TransferEncoding = System.Net.Mime.TransferEncoding.Base64;
                         view1.LinkedResources.Add(resource);
 
@@ -670,8 +662,7 @@ namespace IxleLix
                         mMail.IsBodyHtml = false;
                         mMail.BodyEncoding = System.Text.Encoding.UTF8;
 
-                        MailAddress to = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
-                        mMail.From = to;
+                        mMail.From = new MailAddress(ds_Accounts.Tables["Accounts"].Rows[0]["Email Address"].ToString(), Txt_SenderName.Text);
 
                         if (b_InitialSend)
                             s_EmailAddress = "owner@sendtracker.example";
@@ -815,7 +806,6 @@ namespace IxleLix
         #region New Thread
         private void Btn_NewThread_Click(object sender, EventArgs e)
         {
-            int val;
             string ssql;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
 
@@ -827,7 +817,7 @@ namespace IxleLix
                     if (!CheckAccountAddress(CBox_AccountAddress.SelectedItem.ToString()))
                     {
                         ssql = "Insert into tblTag ([Tag]) values ('" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "')";
-                        val = MAccess.ExecuteNonQuery(ssql);
+                        MAccess.ExecuteNonQuery(ssql);
                     }
 
                     StartSendOperation Sso = new StartSendOperation();
@@ -1059,8 +1049,7 @@ namespace IxleLix
         #region Dropdown acount address changed
         private void CBox_AccountAddress_DropDown(object sender, EventArgs e)
         {
-            int val;
-            string ssql, s_SelectedAccountAddress;
+            string ssql;
             DataSet dset;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
 
@@ -1074,7 +1063,7 @@ namespace IxleLix
                 if(Lab_SelectedAccountAddress.Text != "Empty")
                 {
                     ssql = "Delete from tblTag where [Tag] = '" + EscapeSql(Lab_SelectedAccountAddress.Text) + "'";
-                    val = MAccess.ExecuteNonQuery(ssql);
+                    MAccess.ExecuteNonQuery(ssql);
 
                     Lab_SelectedAccountAddress.Text = "Empty";
                 }
