@@ -25,13 +25,13 @@ namespace IxleLix
         {
             string Query;
             DataSet DS;
-            cls_MSAccessLevel InsertQueries = new cls_MSAccessLevel();
+            cls_MSAccessLevel MSAccess = new cls_MSAccessLevel();
 
             CBox_Title.Items.Clear();
 
             Query = "Select [Title] from tblImageBody";
 
-            DS = InsertQueries.ExecuteQuery(Query, "Image Body");
+            DS = MSAccess.ExecuteQuery(Query, "Image Body");
 
             if (DS.Tables["Image Body"].Rows.Count > 0)
             {
@@ -128,7 +128,7 @@ namespace IxleLix
 
             DialogResult Results;
 
-            cls_MSAccessLevel InsertQueries = new cls_MSAccessLevel();
+            cls_MSAccessLevel MSAccess = new cls_MSAccessLevel();
             
             try
             {
@@ -143,11 +143,11 @@ namespace IxleLix
                         // 'it''s'.
                         DeleteQuery = @"Delete from tblImageBody where [Title] = '" + CBox_Title.SelectedItem.ToString().Replace("'", "''") + "'";
 
-                        RowsCount = InsertQueries.ExecuteNonQuery(DeleteQuery);
+                        RowsCount = MSAccess.ExecuteNonQuery(DeleteQuery);
 
                         InsertQuery = @"Insert into tblImageBody ([Title],[File Path]) values ('" + CBox_Title.SelectedItem.ToString().Replace("'", "''") + @"','" + Txt_FilePath.Text.Replace("'", "''") + @"')";
 
-                        RowsCount = InsertQueries.ExecuteNonQuery(InsertQuery);
+                        RowsCount = MSAccess.ExecuteNonQuery(InsertQuery);
 
                         // Only the insert's count decides success; the delete's count may be 0
                         // when the title had no row.
@@ -192,7 +192,7 @@ namespace IxleLix
         {
             string Query,NewTitle; int RowCount;
             bool AlreadyExist = false;
-            cls_MSAccessLevel InsertQueries = new cls_MSAccessLevel();
+            cls_MSAccessLevel MSAccess = new cls_MSAccessLevel();
 
             try
             {
@@ -222,7 +222,7 @@ namespace IxleLix
                         // A new title is stored without a path; Save adds the path later.
                         Query = "Insert into tblImageBody ([Title]) values ('" + NewTitle.Replace("'", "''") + "')";
 
-                        RowCount = InsertQueries.ExecuteNonQuery(Query);
+                        RowCount = MSAccess.ExecuteNonQuery(Query);
 
                         if (RowCount > 0)
                         {
@@ -249,7 +249,7 @@ namespace IxleLix
 
             DialogResult Results;
 
-            cls_MSAccessLevel InsertQueries = new cls_MSAccessLevel();
+            cls_MSAccessLevel MSAccess = new cls_MSAccessLevel();
 
             try
             {
@@ -262,7 +262,7 @@ namespace IxleLix
                         // Removes every row with this title.
                         Query = @"Delete from tblImageBody where [Title] = '" + CBox_Title.SelectedItem.ToString().Replace("'", "''") + "'";
 
-                        RowCount = InsertQueries.ExecuteNonQuery(Query);
+                        RowCount = MSAccess.ExecuteNonQuery(Query);
 
                         if (RowCount > 0)
                         {
@@ -301,11 +301,11 @@ namespace IxleLix
         {
             string Query; DataSet DS;
 
-            cls_MSAccessLevel InsertQueries = new cls_MSAccessLevel();
+            cls_MSAccessLevel MSAccess = new cls_MSAccessLevel();
             
             Query = @"Select [File Path] from tblImageBody where [Title] = '" + CBox_Title.SelectedItem.ToString().Replace("'", "''") + "'";
 
-            DS = InsertQueries.ExecuteQuery(Query, "File Path");
+            DS = MSAccess.ExecuteQuery(Query, "File Path");
 
             if (DS.Tables["File Path"].Rows.Count > 0)
             {

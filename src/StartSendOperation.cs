@@ -227,16 +227,16 @@ namespace IxleLix
         #region Stop Sending
         private void StopSending()
         {
-            string ssql = "", s_InsertSQL, s_Replace, s_NoLastSlash;
+            string s_MessageBody = "", s_InsertSQL, s_Report, s_NoLastSlash;
             string[] split;
             cls_MSAccessLevel MAccess = new cls_MSAccessLevel();
 
             if (RB_TextBody.Checked)
-                ssql = "Text Body";
+                s_MessageBody = "Text Body";
             else if (RB_ImageBody.Checked)
-                ssql = "Image Body";
+                s_MessageBody = "Image Body";
             else if (RB_HTMLBody.Checked)
-                ssql = "HTML Body";
+                s_MessageBody = "HTML Body";
 
             if (Txt_ListFrom.Text == "")
                 Txt_ListFrom.Text = "0";
@@ -253,11 +253,11 @@ namespace IxleLix
                 s_NoLastSlash = "";
 
             if (s_LicenseKey != "")
-                s_Replace = "http://www.sendtracker.example/Report.aspx?Rep=" + s_LicenseKey + ";" + s_BulkEmailID;
+                s_Report = "http://www.sendtracker.example/Report.aspx?Rep=" + s_LicenseKey + ";" + s_BulkEmailID;
             else
-                s_Replace = "";
+                s_Report = "";
 
-            s_InsertSQL = "Insert into tblHistory ([Sender Name],[Subject],[Attached File],[Recipients List],[Message Body],[Account Address],[Pause Setting],[List From],[List To],[Messages Sent],[Report]) values ('" + EscapeSql(Txt_SenderName.Text) + "','" + EscapeSql(Txt_Subject.Text) + "','" + EscapeSql(s_NoLastSlash) + "', '" + EscapeSql(CBox_RecipientsList.SelectedItem.ToString()) + "','" + ssql + "','" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "', '" + NUD_PauseBetweenMessages.Value.ToString() + "','" + EscapeSql(Txt_ListFrom.Text) + "','" + EscapeSql(Txt_To.Text) + "','" + i_Sent.ToString() + "','" + EscapeSql(s_Replace) + "')";
+            s_InsertSQL = "Insert into tblHistory ([Sender Name],[Subject],[Attached File],[Recipients List],[Message Body],[Account Address],[Pause Setting],[List From],[List To],[Messages Sent],[Report]) values ('" + EscapeSql(Txt_SenderName.Text) + "','" + EscapeSql(Txt_Subject.Text) + "','" + EscapeSql(s_NoLastSlash) + "', '" + EscapeSql(CBox_RecipientsList.SelectedItem.ToString()) + "','" + s_MessageBody + "','" + EscapeSql(CBox_AccountAddress.SelectedItem.ToString()) + "', '" + NUD_PauseBetweenMessages.Value.ToString() + "','" + EscapeSql(Txt_ListFrom.Text) + "','" + EscapeSql(Txt_To.Text) + "','" + i_Sent.ToString() + "','" + EscapeSql(s_Report) + "')";
             MAccess.ExecuteNonQuery(s_InsertSQL);
 
             DisableControls("Enabled");

@@ -46,7 +46,7 @@ namespace IxleLix
         #region - Execute -
 
         /// <summary>
-        /// Runs a query and returns its rows in a new DataSet, as the table named tableName.
+        /// Runs a query and returns its rows in a new DataSet, as the table named s_TableName.
         /// </summary>
         public DataSet ExecuteQuery(string s_SQLstr, string s_TableName, params object[] o_Values)
         {
