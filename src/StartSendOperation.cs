@@ -132,7 +132,7 @@ namespace IxleLix
 
                 int hWnd = Win32API.FindWindow(null, "Notification");
                 if (hWnd != 0)
-                    Win32API.SendMessage(hWnd, 0x0010, 16, 0);
+                    Win32API.SendMessage(hWnd, Win32API.WM_CLOSE, 16, 0);
 
                 Notification Nof = new Notification();
                 Nof.Show();
@@ -161,7 +161,7 @@ namespace IxleLix
 
                 int hWnd = Win32API.FindWindow(null, "Notification");
                 if (hWnd != 0)
-                    Win32API.SendMessage(hWnd, 0x0010, 16, 0);
+                    Win32API.SendMessage(hWnd, Win32API.WM_CLOSE, 16, 0);
             }
 
         }

@@ -7,6 +7,8 @@ namespace IxleLix
     /// </summary>
     public class Win32API
     {
+        public const int WM_CLOSE = 0x0010;
+
         [DllImport("user32.dll")]
         public static extern int FindWindow(string lpClassName, string lpWindowName);
 

@@ -6,7 +6,7 @@ namespace IxleLix
 {
     public class Win32API
     {
-        private const int WM_CLOSE = 0x0010;
+        public const int WM_CLOSE = 0x0010;
 
         /// <summary>
         /// Returns the handle of the program's open form captioned lpWindowName, 0 when none.
